@@ -435,7 +435,9 @@ namespace DRMdllTest
         /// </summary>
         private void btnGetUserInformation_Click(object sender, EventArgs e)
         {
+            string mUserID = (textBox66.Text);
 
+            label90.Text = ARM.GetUserInformation(mUserID);
         }
         /// <summary>
         /// Event Handler for GetModel
