@@ -317,6 +317,9 @@ namespace DRMdllTest
         private void btnGetDownloadTimeSpan_Click(object sender, EventArgs e)
         {
             string mToolID = (textBox27.Text);
+
+            int mDownloadTimeSpanSeconds = ARM.GetDownloadTimeSpan(mToolID);
+            label31.Text = mDownloadTimeSpanSeconds.ToString();
         }
         /// <summary>
         /// Event Handler for GetUploadTimeSpan
