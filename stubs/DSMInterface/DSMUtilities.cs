@@ -1,5 +1,6 @@
-// Stand-in for the DSM client library's helpers (namespace DSMUtilities), written from what the
-// test form calls: AES encryption to Base64 text, and saving objects as XML files.
+// Stand-in for the DSM client library and its server: the library's helpers (namespace
+// DSMUtilities), written from what the test form calls: AES encryption to Base64 text, and
+// saving objects as XML files.
 namespace DSMUtilities
 {
     using System;

@@ -1,5 +1,5 @@
-// Stand-in for the DSM client library's data classes (namespace DSMInterface), written from
-// what the test form and the stand-in's server files use.
+// Stand-in for the DSM client library and its server: the library's data classes (namespace
+// DSMInterface), written from what the test form and the stand-in's server files use.
 namespace DSMInterface
 {
     using System;
