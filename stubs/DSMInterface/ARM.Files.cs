@@ -20,6 +20,11 @@ namespace DSMInterface
             return Path.Combine(LocalToolDir(toolID), "Queue");
         }
 
+        private static List<string> QueuedFiles(string toolID)
+        {
+            return Directory.Exists(QueueDir(toolID)) ? Names(Directory.GetFiles(QueueDir(toolID))) : new List<string>();
+        }
+
         private static string LastDownloadFile(string toolID)
         {
             return Path.Combine(LocalToolDir(toolID), "LastDownload.txt");
@@ -65,9 +70,7 @@ namespace DSMInterface
 
         public static List<string> GetListOfQueuedFiles(string toolID)
         {
-            return Call(new List<string>(), () => Directory.Exists(QueueDir(toolID))
-                ? Names(Directory.GetFiles(QueueDir(toolID)))
-                : new List<string>());
+            return Call(new List<string>(), () => QueuedFiles(toolID));
         }
 
         public static bool ClearFileFromQueue(string toolID, string fileName)
@@ -88,7 +91,7 @@ namespace DSMInterface
         {
             return Call(0, () =>
             {
-                List<string> queued = GetListOfQueuedFiles(toolID);
+                List<string> queued = QueuedFiles(toolID);
                 queued.ForEach(name => File.Delete(Path.Combine(QueueDir(toolID), name)));
                 return queued.Count;
             });
@@ -102,11 +105,10 @@ namespace DSMInterface
             return Call(false, () =>
             {
                 string server = ServerDir();
-                string[] toolDirs = Directory.Exists(LocalDir()) ? Directory.GetDirectories(LocalDir()) : new string[0];
-                foreach (string toolID in toolDirs.Select(Path.GetFileName))
+                foreach (string toolID in LocalToolIDs())
                 {
                     string uploads = Path.Combine(server, toolID, "Uploads");
-                    foreach (string name in GetListOfQueuedFiles(toolID))
+                    foreach (string name in QueuedFiles(toolID))
                     {
                         string target = Path.Combine(uploads, name);
                         Directory.CreateDirectory(uploads);

@@ -79,6 +79,16 @@ namespace DSMInterface
             return Path.Combine(LocalDir(), toolID);
         }
 
+        /// <summary>
+        /// The service tools that have a folder in the local data, in order.
+        /// </summary>
+        private static IEnumerable<string> LocalToolIDs()
+        {
+            return Directory.Exists(LocalDir())
+                ? Directory.GetDirectories(LocalDir()).Select(Path.GetFileName).OrderBy(t => t, StringComparer.Ordinal)
+                : Enumerable.Empty<string>();
+        }
+
         #region Connection
         public static bool IsDSMServerReachable()
         {
@@ -237,8 +247,7 @@ namespace DSMInterface
             return Call("", () =>
             {
                 List<string> lines = new List<string>();
-                string[] toolDirs = Directory.Exists(LocalDir()) ? Directory.GetDirectories(LocalDir()) : new string[0];
-                foreach (string toolID in toolDirs.Select(Path.GetFileName).OrderBy(t => t))
+                foreach (string toolID in LocalToolIDs())
                 {
                     XElement user = FindUser(LoadUsers(toolID), userID);
                     if (user != null)
