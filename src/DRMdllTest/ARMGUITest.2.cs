@@ -286,9 +286,15 @@ namespace DRMdllTest
         {
             if (textBox16.Text != "")
             {
-                // Decrypt gets no try/catch here, unlike in btnDecrypt_Click, so text typed into
-                // textBox16 that is not valid ciphertext throws from inside the TextChanged event.
-                textBox15.Text = Encryption.Decrypt(textBox16.Text);
+                try
+                {
+                    textBox15.Text = Encryption.Decrypt(textBox16.Text);
+                }
+                catch (Exception)
+                {
+                    // Text that is not (yet) valid ciphertext, such as a partly typed value, leaves
+                    // the plain box as it was.
+                }
             }
         }
         /// <summary>
@@ -370,15 +376,17 @@ namespace DRMdllTest
             // change it.
             string currentDirectory = Directory.GetCurrentDirectory();
 
-            openFileDialog1.ShowDialog();
-            // FileName holds whatever the dialog last held, and the dialog result is not checked.
-            // If the user cancels, the previous or empty name goes on to AddFileToUploadQueue.
+            DialogResult result = openFileDialog1.ShowDialog();
             string mFullDataFilenamePath = openFileDialog1.FileName;
 
             // Puts the working directory back to what it was before the dialog, so relative paths
             // used afterwards still resolve from the same place.
             Directory.SetCurrentDirectory(currentDirectory);
-            ARM.AddFileToUploadQueue(mToolID, mFullDataFilenamePath, mDataFileName);
+            // A cancelled dialog queues nothing.
+            if (result == DialogResult.OK)
+            {
+                ARM.AddFileToUploadQueue(mToolID, mFullDataFilenamePath, mDataFileName);
+            }
         }
         /// <summary>
         /// Event Handler for GetNumberOfDownloadsAvailable
@@ -691,13 +699,23 @@ namespace DRMdllTest
         private void btnGetFile_Click(object sender, EventArgs e)
         {
             // Try opening a file.
-            openFileDialog1.ShowDialog();
-            // The reader is closed only if Decrypt succeeds, so an exception there leaves the file
-            // open. A cancelled dialog leaves FileName empty, and the constructor throws.
-            TextReader tr = new StreamReader(openFileDialog1.FileName);
+            // A cancelled dialog opens nothing.
+            if (openFileDialog1.ShowDialog() != DialogResult.OK)
             {
-                txtDecryptedFileContents.Text = Encryption.Decrypt(tr.ReadToEnd());
-                tr.Close();
+                return;
+            }
+            // The reader is closed also when Decrypt fails; contents that fail to decrypt show a
+            // fixed message in place of the text, as btnDecrypt_Click does.
+            using (TextReader tr = new StreamReader(openFileDialog1.FileName))
+            {
+                try
+                {
+                    txtDecryptedFileContents.Text = Encryption.Decrypt(tr.ReadToEnd());
+                }
+                catch (Exception)
+                {
+                    txtDecryptedFileContents.Text = "Error during decryption";
+                }
             }
         }
         /// <summary>
@@ -844,13 +862,13 @@ namespace DRMdllTest
         }
 
         /// <summary>
-        /// Nothing here clears textBox87, so each click appends the new IDs after the old ones. A
-        /// null or empty result leaves the box as it was.
+        /// Each click replaces the IDs in textBox87; a null or empty result leaves it empty.
         /// </summary>
         private void btnGetModelListByGODOT_Click(object sender, EventArgs e)
         {
             List<string> mModelIDs = ARM.GetModelListByGODOT();
 
+            textBox87.Text = "";
             if (mModelIDs != null && mModelIDs.Count > 0)
             {
                 foreach (string s in mModelIDs)
@@ -866,9 +884,13 @@ namespace DRMdllTest
             string mSequenceNumber = (textBox29.Text);
 
             int seqNumInt = 0;
-            // The result of TryParse is ignored, so text that is not a number, or one outside the
-            // int range, sends 0.
-            int.TryParse(mSequenceNumber, out seqNumInt);
+            // Text that is not a number, or one outside the int range, is rejected: nothing is sent
+            // and the result shows False.
+            if (!int.TryParse(mSequenceNumber, out seqNumInt))
+            {
+                label126.Text = false.ToString();
+                return;
+            }
 
             label126.Text = ARM.SetFileSequenceNumber(mToolID, seqNumInt).ToString();
         }

@@ -23,6 +23,9 @@ namespace DRMTestApp.Tests
             Work = Directory.CreateDirectory(Path.Combine(root, "work")).FullName;
             Environment.SetEnvironmentVariable("DSM_SERVER", Server);
             Environment.SetEnvironmentVariable("DSM_LOCAL", Local);
+            // Mono's file dialog keeps its last folder in ~/.mono/mwf_config across runs; a folder
+            // of an earlier run is gone, and the dialog then stops on a message box.
+            typeof(Control).Assembly.GetType("System.Windows.Forms.MWFConfig")?.GetMethod("RemoveClassValue")?.Invoke(null, new object[] { "FileDialog", "LastFolder" });
             Form = new ARMGUITest();
             // Load sorts the tabs into their groups.
             Form.Show();

@@ -98,6 +98,10 @@ namespace DRMTestApp.Tests
                 string saved = File.ReadAllText(file);
                 Assert.NotEqual("Units=lb", saved);
                 Assert.Equal("Units=lb", DSMUtilities.Encryption.Decrypt(saved));
+
+                // A file that is not encrypted shows the decryption error instead of stopping the form.
+                driver.UseWithFileDialog(FormDriver.Write(driver.Work, "notes.txt", "Units: kg"), "btnHelperFunctions", "btnGetFile");
+                Assert.Equal("Error during decryption", driver.Text("txtDecryptedFileContents"));
             }
         }
     }
