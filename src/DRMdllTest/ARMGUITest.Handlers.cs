@@ -43,7 +43,7 @@ namespace DRMdllTest
         /// <summary>
         /// Method for Form Load Event
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void ARMGUITest_Load(object sender, EventArgs e)
         {
             // Get and store the tab pages
             TabPage currentTabPage;
@@ -265,11 +265,11 @@ namespace DRMdllTest
             MessageBox.Show(str);
         }
         /// <summary>
-        /// Event Handler for Clear File From Queue
+        /// Handler for textBox15's TextChanged event
         /// </summary>
-        private void btnClearFileFromQueue_TextChanged(object sender, EventArgs e)
+        private void textBox15_TextChanged(object sender, EventArgs e)
         {
-            // Wired to TextChanged, this keeps the encrypted box in step with the plain box.
+            // As a TextChanged handler, this keeps the encrypted box in step with the plain box.
             // Writing textBox16 fires the reverse handler, which then writes textBox15 again with
             // the decrypted text.
             if (textBox15.Text != "")
@@ -280,9 +280,9 @@ namespace DRMdllTest
             }
         }
         /// <summary>
-        /// Event Handler for Get User Information
+        /// Handler for textBox16's TextChanged event
         /// </summary>
-        private void btnGetUserInformation_TextChanged(object sender, EventArgs e)
+        private void textBox16_TextChanged(object sender, EventArgs e)
         {
             if (textBox16.Text != "")
             {

@@ -3652,7 +3652,7 @@ namespace DRMdllTest
             this.Controls.Add(this.tabControl1);
             this.Name = "ARMGUITest";
             this.Text = "ARMGUITest";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.ARMGUITest_Load);
             this.tabControl1.ResumeLayout(false);
             this.tabIsDSMServerReachable.ResumeLayout(false);
             this.tabIsDSMServerReachable.PerformLayout();
