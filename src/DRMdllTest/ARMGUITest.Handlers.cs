@@ -46,42 +46,40 @@ namespace DRMdllTest
         private void ARMGUITest_Load(object sender, EventArgs e)
         {
             // Get and store the tab pages
-            TabPage currentTabPage;
             // This runs once at load, while tabControl1 still holds every designer tab page, so
             // each page can be sorted into its group before ShowTabs clears the control.
             foreach (TabPage tp in tabControl1.TabPages)
             {
-                currentTabPage = tp;
                 // Every tab page needs a Tag, because a page without one throws a
                 // NullReferenceException here. A Tag that matches no case leaves the page out of
                 // every group, and once ShowTabs clears the control that page can no longer be
                 // reached.
-                switch (currentTabPage.Tag.ToString())
+                switch (tp.Tag.ToString())
                 {
                     case "Connection":
                         // A page belongs to exactly one group, chosen by its Tag text. These
                         // strings have to match the cases in ShowTabs exactly, including case.
-                        tablstConnection.Add(currentTabPage);
+                        tablstConnection.Add(tp);
                         break;
 
                     case "InitialSoftwareSetup":
-                        tablstInitialSoftwareSetup.Add(currentTabPage);
+                        tablstInitialSoftwareSetup.Add(tp);
                         break;
 
                     case "DRM":
-                        tablstDRM.Add(currentTabPage);
+                        tablstDRM.Add(tp);
                         break;
 
                     case "FileTransfer":
-                        tablstFileTransfer.Add(currentTabPage);
+                        tablstFileTransfer.Add(tp);
                         break;
 
                     case "DataManagement":
-                        tablstDataManagement.Add(currentTabPage);
+                        tablstDataManagement.Add(tp);
                         break;
 
                     case "Helper":
-                        tablstHelper.Add(currentTabPage);
+                        tablstHelper.Add(tp);
                         break;
                 }
             }
@@ -719,19 +717,17 @@ namespace DRMdllTest
             }
         }
         /// <summary>
-        /// This method saves the textboxcontents to the opened file 
+        /// This method saves the text box contents to the opened file
         /// </summary>
         private void btnSaveFile_Click(object sender, EventArgs e)
         {
-            // Try saveing a file.
+            // Try saving a file.
             string encryptedText = Encryption.Encrypt(txtDecryptedFileContents.Text);
             // Writes back to the last file opened through openFileDialog1, overwriting it with the
             // encrypted text. If no file has been opened, the path is empty and the writer throws.
             TextWriter tw = new StreamWriter(openFileDialog1.FileName);
-            {
-                tw.Write(encryptedText);
-                tw.Close();
-            }
+            tw.Write(encryptedText);
+            tw.Close();
 
             MessageBox.Show("The file has been saved");
         }
@@ -772,7 +768,7 @@ namespace DRMdllTest
             ARM.WriteActivity(toolID, process, details, serviceEvent);
         }
         /// <summary>
-        /// Event Handler for die AddServiceEvent method
+        /// Event Handler for the AddServiceEvent method
         /// </summary>
         private void btnAddServiceEvent_Click(object sender, EventArgs e)
         {
@@ -783,7 +779,7 @@ namespace DRMdllTest
             label115.Text = ARM.AddServiceEvent(mToolID, mMethod, mNextServiceDate).ToString();
         }
         /// <summary>
-        /// Event Handler for die GetLocalFiles method
+        /// Event Handler for the GetLocalFiles method
         /// </summary>
         private void btnGetLocalFiles_Click(object sender, EventArgs e)
         {
@@ -797,7 +793,7 @@ namespace DRMdllTest
             Utilities.SaveObjectAsXML(saveFileDialog1.FileName, myData.GetType(), myData);
         }
         /// <summary>
-        /// Event Handler for die UpdateCellID method
+        /// Event Handler for the UpdateCellID method
         /// </summary>
         private void btnUpdateCellID_Click(object sender, EventArgs e)
         {
@@ -850,7 +846,7 @@ namespace DRMdllTest
             this.ShowTabs("Helper");
         }
         /// <summary>
-        /// Event Handler for die DownloadSpecificFile method
+        /// Event Handler for the DownloadSpecificFile method
         /// </summary>
         private void btnDownloadSpecificFile_Click(object sender, EventArgs e)
         {
